@@ -32,6 +32,22 @@ namespace ToGame
         }
     }
 
+    /// <summary>
+    /// One game of a timeline; platforms holds the names of the checked platforms.
+    /// </summary>
+    public struct Entry {
+        public string         title;
+        public string         originalTitle;
+        public string[]       platforms;
+        public string         notes;
+        public bool           owned;
+        public bool           done;
+    }
+
+    public struct Settings {
+        public string         adbPath;
+    }
+
     public struct Series : IComparable<Series> {
         public string          name;
         public List<Timeline>  timelines;
