@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// The windows share Application.OpenForms, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ToGame.Tests
+{
+	/// <summary>
+	/// Drives the program as a user would: shows the main window, clicks buttons by name and
+	/// answers the modal input and message boxes that a click opens.
+	/// </summary>
+	public sealed class Ui : IDisposable
+	{
+		public readonly SeriesView SeriesView = new SeriesView();
+
+		/// <summary>
+		/// The text of every message box shown, in order.
+		/// </summary>
+		public readonly List<string> Messages = new List<string>();
+
+		public Ui()
+		{
+			SeriesView.Show();
+		}
+
+		public static T Find<T>(Form _form, string _name) where T : Control
+		{
+			return (T)_form.Controls.Find(_name, true).Single();
+		}
+
+		public static T Field<T>(object _owner, string _name)
+		{
+			return (T)_owner.GetType().GetField(_name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_owner);
+		}
+
+		public static T Open<T>() where T : Form
+		{
+			return Application.OpenForms.OfType<T>().Last();
+		}
+
+		/// <summary>
+		/// Clicks the button; each dialog that the click opens takes the next answer: an input box
+		/// gets it as its text and is confirmed with OK, a message box gets its button of that text.
+		/// </summary>
+		public void Click(Form _form, string _button, params string[] _answers)
+		{
+			Queue<string> answers = new Queue<string>(_answers);
+			HashSet<Form> answered = new HashSet<Form>();
+			Timer timer = new Timer { Interval = 20 };
+
+			timer.Tick += (sender, e) =>
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
+				if (dialog == null || answers.Count == 0)
+				{
+					return;
+				}
+				answered.Add(dialog);
+				string answer = answers.Dequeue();
+				Control[] controls = All(dialog).ToArray();
+				TextBox textBox = controls.OfType<TextBox>().FirstOrDefault();
+
+				if (textBox != null)
+				{
+					textBox.Text = answer;
+					answer = "OK";
+				} else {
+					// Mono's message box paints its text itself and keeps it in this field.
+					Messages.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
+				}
+				controls.OfType<Button>().First(b => b.Text == answer).PerformClick();
+			};
+
+			timer.Start();
+			try
+			{
+				Find<Button>(_form, _button).PerformClick();
+			} finally {
+				timer.Dispose();
+			}
+			Assert.Empty(answers);
+		}
+
+		private static IEnumerable<Control> All(Control _parent)
+		{
+			foreach (Control control in _parent.Controls)
+			{
+				yield return control;
+				foreach (Control child in All(control))
+				{
+					yield return child;
+				}
+			}
+		}
+
+		public void Dispose()
+		{
+			foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+			{
+				form.Close();
+			}
+		}
+	}
+}
