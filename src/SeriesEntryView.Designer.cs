@@ -301,6 +301,7 @@ namespace ToGame
 			this.buttonChangeEntryTimeline.TabIndex = 3;
 			this.buttonChangeEntryTimeline.Text = "Change Timeline";
 			this.buttonChangeEntryTimeline.UseVisualStyleBackColor = true;
+			this.buttonChangeEntryTimeline.Click += new System.EventHandler(this.buttonChangeEntryTimeline_Click);
 			// 
 			// buttonAddEntry
 			// 

@@ -286,6 +286,11 @@ namespace ToGame
 			MoveEntryDown();
 		}
 
+		private void buttonChangeEntryTimeline_Click(object sender, EventArgs e)
+		{
+			ChangeEntryTimeline();
+		}
+
 		private void buttonAddEntry_Click(object sender, EventArgs e)
 		{
 			AddEntry();
@@ -464,9 +469,43 @@ namespace ToGame
 					checkedListBoxEntries.Items.RemoveAt(index);
 
 					currentTimeline.entries.Insert(index, entry);
-					// Re-inserting the item drops its check state, so it is not re-applied here.
 					checkedListBoxEntries.Items.Insert(index, entry.title);
+					// Re-inserting the item drops its check state, so the done flag is re-applied.
+					checkedListBoxEntries.SetItemChecked(index, entry.done);
 					checkedListBoxEntries.SelectedIndex = index;
+				}
+			}
+		}
+
+		private void ChangeEntryTimeline()
+		{
+			if (checkedListBoxEntries.SelectedItem == null)
+			{
+				Microsoft.VisualBasic.Interaction.MsgBox("Please select a entry", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+			} else {
+
+				string name = Tools.ForcingInputBox("Please enter name of the timeline to move the entry to", "Change timeline", currentTimeline.name);
+
+				int timelineIndex = series.timelines.FindIndex(timeline => timeline.name == name);
+
+				if (timelineIndex == -1)
+				{
+					MessageBox.Show($"The series contains no timeline '{name}'. Please give the name of one of its timelines.", "Not in the list", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				} else {
+
+					int index = checkedListBoxEntries.SelectedIndex;
+					Timeline timeline = series.timelines[timelineIndex];
+
+					//Move entry
+					timeline.entries.Add(currentTimeline.entries[index]);
+					currentTimeline.entries.RemoveAt(index);
+
+					// Both counts change; the target timeline is refreshed last, so it ends up
+					// selected with the moved entry.
+					RefreshTimelineName(currentTimeline, listBoxTimelines.SelectedIndex);
+					RefreshTimelineName(timeline, timelineIndex);
+
+					checkedListBoxEntries.SelectedIndex = checkedListBoxEntries.Items.Count - 1;
 				}
 			}
 		}
@@ -575,7 +614,8 @@ namespace ToGame
 			textBoxTitle.Text = string.Empty;
 			textBoxOriginalTitle.Text = string.Empty;
 
-			foreach (int i in checkedListBoxPlatforms.CheckedIndices)
+			// A copy is enumerated, as unchecking changes CheckedIndices.
+			foreach (int i in new System.Collections.ArrayList(checkedListBoxPlatforms.CheckedIndices))
 			{
 				checkedListBoxPlatforms.SetItemCheckState(i, CheckState.Unchecked);
 			}
