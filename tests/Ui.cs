@@ -28,6 +28,16 @@ namespace ToGame.Tests
 			SeriesView.Show();
 		}
 
+		/// <summary>
+		/// Adds the series "Mario" in the main window and opens it.
+		/// </summary>
+		public SeriesEntryView OpenSeries()
+		{
+			Click(SeriesView, "buttonAddSeries", "Mario");
+			Click(SeriesView, "buttonOpenSeries");
+			return Open<SeriesEntryView>();
+		}
+
 		public static T Find<T>(Form _form, string _name) where T : Control
 		{
 			return (T)_form.Controls.Find(_name, true).Single();
