@@ -34,6 +34,8 @@ namespace ToGame
         void Settings_Load(object sender, EventArgs e) {
             PositWindow(SeriesView.Location, SeriesView.Size);
             textBoxAdbPath.Text   = SeriesView.settings.adbPath;
+            listBoxPlatforms.Items.AddRange(SeriesView.platforms.ToArray());
+            listBoxGernes.Items.AddRange(SeriesView.gernes.ToArray());
         }
         
         /// <summary>
