@@ -55,7 +55,8 @@ namespace ToGame.Tests
 
 		/// <summary>
 		/// Clicks the button; each dialog that the click opens takes the next answer: an input box
-		/// gets it as its text and is confirmed with OK, a message box gets its button of that text.
+		/// gets it as its text and is confirmed with OK, a file dialog as its file name and Open, a
+		/// message box gets its button of that text.
 		/// </summary>
 		public void Click(Form _form, string _button, params string[] _answers)
 		{
@@ -73,12 +74,13 @@ namespace ToGame.Tests
 				answered.Add(dialog);
 				string answer = answers.Dequeue();
 				Control[] controls = All(dialog).ToArray();
-				TextBox textBox = controls.OfType<TextBox>().FirstOrDefault();
+				// A file dialog keeps the file name in the box that has the focus.
+				Control field = (Control)controls.OfType<TextBox>().FirstOrDefault() ?? dialog.ActiveControl as ComboBox;
 
-				if (textBox != null)
+				if (field != null)
 				{
-					textBox.Text = answer;
-					answer = "OK";
+					field.Text = answer;
+					answer = field is TextBox ? "OK" : "Open";
 				} else {
 					// Mono's message box paints its text itself and keeps it in this field.
 					Messages.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
