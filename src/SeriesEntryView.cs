@@ -236,6 +236,9 @@ namespace ToGame
 
 				listBoxTimelines.Items.RemoveAt(index);
 
+				// The main window counts the entries of every timeline, so it is told to redraw it.
+				SeriesView.RefreshSeriesName(series);
+
 				//Select an other timeline
 				listBoxTimelines.SelectedIndex = Tools.SafeSelectedIndexOfListBox(listBoxTimelines, index);
 			}
@@ -326,12 +329,14 @@ namespace ToGame
 	#region Entries
 		private void LoadTimeline()
 		{
-			// Entries are cleared only inside this check, so a timeline with null entries leaves
-			// the previous list on screen.
-			if (currentTimeline.entries != null)
-			{
-				checkedListBoxEntries.Items.Clear();
+			// The list and the fields are cleared on every change of the selection; with no
+			// timeline selected, currentTimeline still holds the previous one, so nothing is listed.
+			checkedListBoxEntries.Items.Clear();
+			ClearProperties();
+			SetPropertiesFieldsStatus(false);
 
+			if (listBoxTimelines.SelectedIndex != -1 && currentTimeline.entries != null)
+			{
 				for (int i = 0; i < currentTimeline.entries.Count; i++)
 				{
 					checkedListBoxEntries.Items.Add(currentTimeline.entries[i].title);
@@ -662,10 +667,15 @@ namespace ToGame
 
 		private void ReloadPlatforms()
 		{
-			// Clearing the platform list also drops every check, so the current entry's platforms
-			// are not shown again until an entry is reloaded.
+			// Clearing the platform list also drops every check, so the selected entry's platforms
+			// are checked again; a renamed or deleted platform no longer matches and stays unchecked.
 			checkedListBoxPlatforms.Items.Clear();
 			LoadPlatforms();
+
+			if (checkedListBoxEntries.SelectedIndex != -1)
+			{
+				LoadPlatformsOfEntry();
+			}
 		}
 
 		private void LoadPlatforms()

@@ -67,13 +67,15 @@ namespace ToGame.Tests
 		}
 
 		[Fact]
-		public void DeleteTimeline_AsksForASelection_DeletesAndSelectsANeighbour()
+		public void DeleteTimeline_AsksForASelection_DeletesSelectsANeighbourAndCounts_TheLastLeavesNoEntries()
 		{
 			using (Ui ui = new Ui())
 			{
 				SeriesEntryView view = ui.OpenSeries();
 				ui.Click(view, "buttonDeleteTimeline", "OK");
 				ui.Click(view, "buttonAddTimeline", "Side");
+				ui.Click(view, "buttonAddEntry", "Odyssey");
+				SaveDone(ui, view);
 
 				ui.Click(view, "buttonDeleteTimeline");
 
@@ -81,6 +83,36 @@ namespace ToGame.Tests
 				Assert.Equal(new[] { "Main (0/0)" }, Items(view.listBoxTimelines));
 				Assert.Equal("Main", Timelines(view).Single().name);
 				Assert.Equal(0, view.listBoxTimelines.SelectedIndex);
+				Assert.Equal("Mario (0/0)", Ui.Find<ListBox>(ui.SeriesView, "listBoxSeries").Items[0]);
+
+				ui.Click(view, "buttonAddEntry", "Sunshine");
+				ui.Click(view, "buttonDeleteTimeline");
+
+				Assert.Empty(Items(view.listBoxTimelines));
+				Assert.Empty(Items(Entries(view)));
+				Assert.False(Ui.Find<Button>(view, "buttonSaveProperties").Enabled);
+			}
+		}
+
+		[Fact]
+		public void SelectingATimeline_ListsOnlyItsEntries_AndDisablesThePropertiesUntilAnEntryIsSelected()
+		{
+			using (Ui ui = new Ui())
+			{
+				SeriesEntryView view = ui.OpenSeries();
+				view.listBoxTimelines.SelectedIndex = 0;
+				ui.Click(view, "buttonAddEntry", "Fusion");
+				ui.Click(view, "buttonAddTimeline", "Side");
+				view.listBoxTimelines.SelectedIndex = 0;
+				Entries(view).SelectedIndex = 0;
+
+				view.listBoxTimelines.SelectedIndex = 1;
+
+				Assert.Empty(Items(Entries(view)));
+				Assert.Equal("", Ui.Find<TextBox>(view, "textBoxTitle").Text);
+				Assert.False(Ui.Find<Button>(view, "buttonSaveProperties").Enabled);
+				ui.Click(view, "buttonSaveProperties");
+				Assert.Equal("Fusion", Timelines(view)[0].entries.Single().title);
 			}
 		}
 

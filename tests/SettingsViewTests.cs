@@ -32,6 +32,10 @@ namespace ToGame.Tests
 				SettingsView settingsView = OpenSettings(ui, 0);
 
 				ui.Click(settingsView, "buttonAddPlatform", "Switch");
+				seriesEntryView.listBoxTimelines.SelectedIndex = 0;
+				ui.Click(seriesEntryView, "buttonAddEntry", "Odyssey");
+				Ui.Find<CheckedListBox>(seriesEntryView, "checkedListBoxPlatforms").SetItemChecked(0, true);
+				ui.Click(seriesEntryView, "buttonSaveProperties");
 				ui.Click(settingsView, "buttonAddPlatform", "ds");
 				ui.Click(settingsView, "buttonAddPlatform", "PC");
 				ui.Click(settingsView, "buttonAddPlatform", "Switch", "OK");
@@ -41,6 +45,7 @@ namespace ToGame.Tests
 				Assert.Equal(ui.SeriesView.platforms, Items(settingsView, "listBoxPlatforms"));
 				Assert.Equal("Switch", Ui.Find<ListBox>(settingsView, "listBoxPlatforms").SelectedItem);
 				Assert.Equal(ui.SeriesView.platforms, Ui.Find<CheckedListBox>(seriesEntryView, "checkedListBoxPlatforms").Items.Cast<string>());
+				Assert.Equal(new[] { "Switch" }, Ui.Find<CheckedListBox>(seriesEntryView, "checkedListBoxPlatforms").CheckedItems.Cast<string>());
 			}
 		}
 
