@@ -272,6 +272,7 @@ namespace ToGame
             this.textBoxAdbPath.Name = "textBoxAdbPath";
             this.textBoxAdbPath.Size = new System.Drawing.Size(161, 20);
             this.textBoxAdbPath.TabIndex = 1;
+            this.textBoxAdbPath.TextChanged += new System.EventHandler(this.textBoxAdbPath_TextChanged);
             // 
             // labelADB
             // 

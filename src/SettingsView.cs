@@ -167,6 +167,11 @@ namespace ToGame
             ChooseADBPath();
         }
 
+        void textBoxAdbPath_TextChanged(object sender, EventArgs e) {
+            // A chosen or typed path is kept in the main window's settings.
+            SeriesView.settings.adbPath = textBoxAdbPath.Text;
+        }
+
         void ChooseADBPath() {
             OpenFileDialog openFileDialog = new OpenFileDialog {
                 Title = "Choose ADB",
@@ -176,8 +181,7 @@ namespace ToGame
                 RestoreDirectory = true
             };
 
-            // Only the text box is set here; nothing in this form writes it back to the stored
-            // settings.
+            // Only the text box is set here; its TextChanged handler stores the path.
             if (openFileDialog.ShowDialog() == DialogResult.OK) {
                 textBoxAdbPath.Text = openFileDialog.FileName;
             }

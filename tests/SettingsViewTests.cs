@@ -115,7 +115,7 @@ namespace ToGame.Tests
 		}
 
 		[Fact]
-		public void Adb_ShowsTheStoredPath_AndTheChosenFile()
+		public void Adb_ShowsTheStoredPath_AndKeepsTheChosenFile()
 		{
 			string adb = Path.Combine(Path.GetTempPath(), "adb.exe");
 			File.WriteAllText(adb, "");
@@ -128,6 +128,8 @@ namespace ToGame.Tests
 				ui.Click(settingsView, "buttonChooseADBPath", adb);
 
 				Assert.Equal(adb, Ui.Find<TextBox>(settingsView, "textBoxAdbPath").Text);
+				settingsView.Close();
+				Assert.Equal(adb, Ui.Find<TextBox>(OpenSettings(ui, 2), "textBoxAdbPath").Text);
 			}
 		}
 
