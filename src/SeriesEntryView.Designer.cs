@@ -500,7 +500,7 @@ namespace ToGame
 			// 
 			// SeriesEntryView
 			// 
-			this.AcceptButton = this.buttonAddTimeline;
+			this.AcceptButton = this.buttonSaveProperties;
 			this.ClientSize = new System.Drawing.Size(784, 561);
 			this.Controls.Add(this.tableLayoutPanelMain);
 			this.Name = "SeriesEntryView";

@@ -253,6 +253,27 @@ namespace ToGame.Tests
 		}
 
 		[Fact]
+		public void EnterInTheProperties_SavesTheEntry_WithNoEntryItDoesNothing()
+		{
+			using (Ui ui = new Ui())
+			{
+				SeriesEntryView view = ui.OpenSeries();
+				view.listBoxTimelines.SelectedIndex = 0;
+				ui.Press(view.listBoxTimelines, Keys.Enter);
+				ui.Click(view, "buttonAddEntry", "Odyssey");
+
+				Ui.Find<TextBox>(view, "textBoxTitle").Text = "Odyssey 2";
+				ui.Press(Ui.Find<TextBox>(view, "textBoxTitle"), Keys.Enter);
+				Ui.Find<TextBox>(view, "textBoxNotes").Text = "Hats";
+				ui.Press(Ui.Find<TextBox>(view, "textBoxNotes"), Keys.Enter);
+
+				Assert.Equal(new[] { "Main (0/1)" }, Items(view.listBoxTimelines));
+				Entry entry = Timelines(view)[0].entries.Single();
+				Assert.Equal(new[] { "Odyssey 2", "Hats" }, new[] { entry.title, entry.notes });
+			}
+		}
+
+		[Fact]
 		public void ChangeEntryTimeline_AsksForAnEntry_RefusesAnUnknownTimeline_MovesTheEntry()
 		{
 			using (Ui ui = new Ui())

@@ -60,19 +60,35 @@ namespace ToGame.Tests
 		/// </summary>
 		public void Click(Form _form, string _button, params string[] _answers)
 		{
+			Answer(() => Find<Button>(_form, _button).PerformClick(), _answers);
+		}
+
+		/// <summary>
+		/// Presses the key in the control, as the keyboard does, and answers the dialogs as Click.
+		/// </summary>
+		public void Press(Control _control, Keys _key, params string[] _answers)
+		{
+			Message message = Message.Create(_control.Handle, 0x100, (IntPtr)_key, IntPtr.Zero);
+			Answer(() => _control.PreProcessMessage(ref message), _answers);
+		}
+
+		private void Answer(Action _action, string[] _answers)
+		{
 			Queue<string> answers = new Queue<string>(_answers);
 			HashSet<Form> answered = new HashSet<Form>();
+			string unanswered = null;
 			Timer timer = new Timer { Interval = 20 };
 
 			timer.Tick += (sender, e) =>
 			{
 				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
-				if (dialog == null || answers.Count == 0)
+				if (dialog == null)
 				{
 					return;
 				}
 				answered.Add(dialog);
-				string answer = answers.Dequeue();
+				// A dialog that was given no answer gets "OK", and the test fails below.
+				string answer = answers.Count > 0 ? answers.Dequeue() : unanswered = "OK";
 				Control[] controls = All(dialog).ToArray();
 				// A file dialog keeps the file name in the box that has the focus.
 				Control field = (Control)controls.OfType<TextBox>().FirstOrDefault() ?? dialog.ActiveControl as ComboBox;
@@ -91,11 +107,12 @@ namespace ToGame.Tests
 			timer.Start();
 			try
 			{
-				Find<Button>(_form, _button).PerformClick();
+				_action();
 			} finally {
 				timer.Dispose();
 			}
 			Assert.Empty(answers);
+			Assert.Null(unanswered);
 		}
 
 		private static IEnumerable<Control> All(Control _parent)
