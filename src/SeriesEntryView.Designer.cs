@@ -505,6 +505,7 @@ namespace ToGame
 			this.Controls.Add(this.tableLayoutPanelMain);
 			this.Name = "SeriesEntryView";
 			this.Load += new System.EventHandler(this.SeriesEntryView_Load);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SeriesEntryView_FormClosed);
 			this.tableLayoutPanelMain.ResumeLayout(false);
 			this.groupBoxTimelines.ResumeLayout(false);
 			this.tableLayoutPanelTimelines.ResumeLayout(false);

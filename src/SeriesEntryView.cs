@@ -23,7 +23,7 @@ namespace ToGame
 			series = _series;
 
 			// These three subscriptions keep this window docked to the main window and keep its
-			// platform list in step with the main window's platforms.
+			// platform list in step with the main window's platforms, until it closes.
 			SeriesView.windowMoved += PositWindow;
 			SeriesView.windowResized += PositWindow;
 			SeriesView.platformsUpdated += checkedListBoxPlatforms_PlatformsUpdated;
@@ -45,6 +45,13 @@ namespace ToGame
 			PositWindow(SeriesView.Location, SeriesView.Size);
 
 			LoadPlatforms();
+		}
+
+		private void SeriesEntryView_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			SeriesView.windowMoved -= PositWindow;
+			SeriesView.windowResized -= PositWindow;
+			SeriesView.platformsUpdated -= checkedListBoxPlatforms_PlatformsUpdated;
 		}
 
 	#region SeriesView communication

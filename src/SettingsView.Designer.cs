@@ -295,6 +295,7 @@ namespace ToGame
             this.ShowInTaskbar = false;
             this.Text = "Settings";
             this.Load += new System.EventHandler(this.Settings_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Settings_FormClosed);
             this.tabControlSettings.ResumeLayout(false);
             this.tabPagePlatforms.ResumeLayout(false);
             this.tableLayoutPanelPlatforms.ResumeLayout(false);

@@ -21,8 +21,7 @@ namespace ToGame
 
             // Add any constructor code after InitializeComponent call
             SeriesView = _seriesView;
-            // Follows the main window while open; the handlers are never removed, so the main
-            // window keeps a reference to this form.
+            // Follows the main window while open; the handlers are removed when this form closes.
             SeriesView.windowMoved += PositWindow;
             SeriesView.windowResized += PositWindow;
         }
@@ -36,6 +35,11 @@ namespace ToGame
             textBoxAdbPath.Text   = SeriesView.settings.adbPath;
             listBoxPlatforms.Items.AddRange(SeriesView.platforms.ToArray());
             listBoxGernes.Items.AddRange(SeriesView.gernes.ToArray());
+        }
+
+        void Settings_FormClosed(object sender, FormClosedEventArgs e) {
+            SeriesView.windowMoved -= PositWindow;
+            SeriesView.windowResized -= PositWindow;
         }
         
         /// <summary>
